@@ -1,0 +1,6 @@
+namespace FifaLibrary11 {
+	public class Country : IdObject {
+		public Country(int id) : base(id) {
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace FifaLibrary11 {
+	public class CountryList : IdArrayList {
+		public CountryList() : base(typeof(Country)) {
+		}
+	}
+}

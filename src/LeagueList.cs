@@ -1,0 +1,6 @@
+namespace FifaLibrary11 {
+	public class LeagueList : IdArrayList {
+		public LeagueList() : base(typeof(League)) {
+		}
+	}
+}
