@@ -18,21 +18,21 @@ class Program {
 		}
 		return new Table(new TableDescriptor(min, max, nStringFields), nRecords);
 	}
-	static void Tournament(Record r, int id, int assetId, int country, int nStages) {
+	static void TournamentRow(Record r, int id, int assetId, int country, int nStages) {
 		r.IntField[FI.tourn_licensed_lt_id] = id;
 		r.IntField[FI.tourn_licensed_lt_assetid] = assetId;
 		r.IntField[FI.tourn_licensed_lt_country] = country;
 		r.IntField[FI.tourn_licensed_lt_num_stages] = nStages;
 		r.IntField[FI.tourn_licensed_lt_num_teams_per_group] = 4;
 	}
-	static void Stage(Record r, int id, int number, int league, int nTeams) {
+	static void StageRow(Record r, int id, int number, int league, int nTeams) {
 		r.IntField[FI.tourn_licensed_stages_lt_id] = id;
 		r.IntField[FI.tourn_licensed_stages_lt_stage_num] = number;
 		r.IntField[FI.tourn_licensed_stages_lt_league1] = league;
 		r.IntField[FI.tourn_licensed_stages_lt_num_teams_in_stage] = nTeams;
 		r.IntField[FI.tourn_licensed_stages_lt_numlegs] = 2;
 	}
-	static void Text(Record r, string stringId, string text) {
+	static void TextRow(Record r, string stringId, string text) {
 		r.StringField[FI.language_stringid] = stringId;
 		r.StringField[FI.language_sourcetext] = text;
 	}
@@ -56,16 +56,16 @@ class Program {
 
 	static void Main(string[] args) {
 		Table	tournaments = NewTable(13, 0, 2);
-		Tournament(tournaments.Records[0], 7, 20, 14, 2);
-		Tournament(tournaments.Records[1], 3, 21, 45, 1);
+		TournamentRow(tournaments.Records[0], 7, 20, 14, 2);
+		TournamentRow(tournaments.Records[1], 3, 21, 45, 1);
 		Table	stages = NewTable(12, 0, 3);
-		Stage(stages.Records[0], 7, 2, 13, 2);
-		Stage(stages.Records[1], 7, 1, 13, 8);
-		Stage(stages.Records[2], 3, 1, 31, 16);
+		StageRow(stages.Records[0], 7, 2, 13, 2);
+		StageRow(stages.Records[1], 7, 1, 13, 8);
+		StageRow(stages.Records[2], 3, 1, 31, 16);
 		Table	language = NewTable(1, 2, 3);
-		Text(language.Records[0], "tournament_20_Full", "National Cup");
-		Text(language.Records[1], "tournament_20_Abbr15", "Cup");
-		Text(language.Records[2], "tournament_21_Full", "Super Cup");
+		TextRow(language.Records[0], "tournament_20_Full", "National Cup");
+		TextRow(language.Records[1], "tournament_20_Abbr15", "Cup");
+		TextRow(language.Records[2], "tournament_21_Full", "Super Cup");
 		DbFile	db = new DbFile(new Table[] { tournaments, stages });
 		FifaEnvironment.FifaDb = db;
 		FifaEnvironment.Language = new Language(language);

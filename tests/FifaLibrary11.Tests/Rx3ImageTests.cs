@@ -55,7 +55,7 @@ namespace FifaLibrary11.Tests {
 			}
 			return bitmap;
 		}
-		static void AssertSamePixels(Bitmap expected, Bitmap actual) {
+		internal static void AssertSamePixels(Bitmap expected, Bitmap actual) {
 			Assert.Equal(expected.Size, actual.Size);
 			for (int y = 0; y < expected.Height; ++y) {
 				for (int x = 0; x < expected.Width; ++x) {

@@ -28,14 +28,6 @@ namespace FifaLibrary11.Tests {
 			}
 			return bitmap;
 		}
-		static void AssertSamePixels(Bitmap expected, Bitmap actual) {
-			Assert.Equal(expected.Size, actual.Size);
-			for (int y = 0; y < expected.Height; ++y) {
-				for (int x = 0; x < expected.Width; ++x) {
-					Assert.Equal(expected.GetPixel(x, y).ToArgb(), actual.GetPixel(x, y).ToArgb());
-				}
-			}
-		}
 		static int BigEndian(byte[] b, int pos) {
 			return (b[pos] << 24) | (b[pos + 1] << 16) | (b[pos + 2] << 8) | b[pos + 3];
 		}
@@ -47,7 +39,7 @@ namespace FifaLibrary11.Tests {
 			Bitmap	trophy = Drawing(Color.Gold);
 
 			Assert.True(t.SetTrophy(trophy));
-			AssertSamePixels(trophy, t.GetTrophy());
+			Rx3ImageTests.AssertSamePixels(trophy, t.GetTrophy());
 			byte[]	big = File.ReadAllBytes(Path.Combine(m_GameDir, "data/ui/artassets/trophy/t12.big"));
 			Assert.Equal("BIGF", Encoding.ASCII.GetString(big, 0, 4));
 			Assert.Equal(big.Length, BigEndian(big, 4));
@@ -68,14 +60,14 @@ namespace FifaLibrary11.Tests {
 			Assert.True(t.SetTrophy(trophy));
 			Assert.True(t.SetTrophyLarge(large));
 			Assert.True(File.Exists(Path.Combine(m_GameDir, "data/ui/artassets/trophylarge/t12.big")));
-			AssertSamePixels(trophy, t.GetTrophy());
-			AssertSamePixels(large, t.GetTrophyLarge());
+			Rx3ImageTests.AssertSamePixels(trophy, t.GetTrophy());
+			Rx3ImageTests.AssertSamePixels(large, t.GetTrophyLarge());
 			Assert.False(t.SetTrophy(null));
 
 			Assert.True(t.DeleteTrophy());
 			Assert.Null(t.GetTrophy());
 			Assert.False(t.DeleteTrophy());
-			AssertSamePixels(large, t.GetTrophyLarge());
+			Rx3ImageTests.AssertSamePixels(large, t.GetTrophyLarge());
 		}
 
 		[Fact]
@@ -92,7 +84,7 @@ namespace FifaLibrary11.Tests {
 			Directory.CreateDirectory(Path.Combine(m_GameDir, "data"));
 			new BigFile(new string[] { "2" }, new byte[][] { dds.ToArray() }).Save(Path.Combine(m_GameDir, "data/t13.big"));
 
-			AssertSamePixels(red, FifaEnvironment.GetArtasset("data/t13.big"));
+			Rx3ImageTests.AssertSamePixels(red, FifaEnvironment.GetArtasset("data/t13.big"));
 		}
 	}
 }
