@@ -97,11 +97,11 @@ namespace FifaLibrary11
 		/// <summary>
 		/// Writes this tournament's stages into consecutive rows of stageTable starting at index
 		/// and returns the next free row. Empty stage slots use no row, and an id 0 tournament
-		/// returns 0, which resets the running index for the tournaments after it.
+		/// writes nothing and returns index unchanged.
 		/// </summary>
 		public int Save(Record r, Table stageTable, int index) {
 			if (Id == 0) {
-				return 0;
+				return index;
 			}
 			r.IntField[1] = Id;
 			r.IntField[11] = m_assetid;

@@ -16,7 +16,7 @@ namespace FifaLibrary11
 		public void	Load(DbFile fifaDbFile) {
 			Table		t;
 			// main licensed tournament table
-			t = FifaEnvironment.FifaDb.Table[TI.tourn_licensed];
+			t = fifaDbFile.Table[TI.tourn_licensed];
 			int	minId = 1,
 				maxId = t.TableDescriptor.MaxValues[1];
 			Load(t, minId, maxId);

@@ -109,6 +109,7 @@ namespace FifaLibrary11.Tests {
 			LicensedTournamentList	list = new LicensedTournamentList(db);
 			LicensedTournament		t = (LicensedTournament)list[1];
 			t.ShortName = "Short";
+			t.yellow_card_rule = 1;
 			t.Stages[1].numlegs = 1;
 
 			DbFile	saved = new DbFile(new Table[] { new Table(TournamentShape(), 0), new Table(StageShape(), 0) });
@@ -121,7 +122,6 @@ namespace FifaLibrary11.Tests {
 			Assert.Equal(2, stages.Records[2].IntField[FI.tourn_licensed_stages_lt_stage_num]);
 			Assert.Equal("Short", FifaEnvironment.Language.GetTournamentString(20, Language.ETournamentStringType.Abbr15));
 
-			FifaEnvironment.FifaDb = saved;
 			LicensedTournamentList	again = new LicensedTournamentList(saved);
 			LicensedTournament		u = (LicensedTournament)again[1];
 			Assert.Equal(5, u.Id);
@@ -133,6 +133,13 @@ namespace FifaLibrary11.Tests {
 			Assert.Equal(1, u.Stages[1].numlegs);
 			Assert.Equal(t.Stages[1].league6, u.Stages[1].league6);
 			AssertStage(360, ((LicensedTournament)again[0]).Stages[0]);
+
+			// An id 0 tournament writes no stage and leaves the next tournament's rows after the others.
+			list.Add(new LicensedTournament(0));
+			list.Add(new LicensedTournament(9));
+			list.Save(saved);
+			Assert.Equal(2, stages.Records[0].IntField[FI.tourn_licensed_stages_lt_id]);
+			Assert.Equal(9, stages.Records[3].IntField[FI.tourn_licensed_stages_lt_id]);
 		}
 
 		[Fact]
