@@ -67,7 +67,6 @@ class Program {
 		TextRow(language.Records[1], "tournament_20_Abbr15", "Cup");
 		TextRow(language.Records[2], "tournament_21_Full", "Super Cup");
 		DbFile	db = new DbFile(new Table[] { tournaments, stages });
-		FifaEnvironment.FifaDb = db;
 		FifaEnvironment.Language = new Language(language);
 		FifaEnvironment.GameDir = args[0];
 

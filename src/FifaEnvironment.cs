@@ -7,15 +7,13 @@ using BCnEncoder.Shared.ImageFiles;
 
 namespace FifaLibrary11 {
 	/// <summary>
-	/// The game's data as the caller opened it: the database, the language and the folder that
-	/// holds the game's files, art archives among them.
+	/// The game's data as the caller opened it: the language and the folder that holds the
+	/// game's files, art archives among them.
 	/// </summary>
 	public static class FifaEnvironment {
-		private static DbFile	m_FifaDb;
 		private static Language	m_Language;
 		private static string	m_GameDir;
 
-		public static DbFile FifaDb { get { return m_FifaDb; } set { m_FifaDb = value; } }
 		public static Language Language { get { return m_Language; } set { m_Language = value; } }
 		public static string GameDir { get { return m_GameDir; } set { m_GameDir = value; } }
 

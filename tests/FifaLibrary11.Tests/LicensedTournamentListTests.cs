@@ -54,9 +54,7 @@ namespace FifaLibrary11.Tests {
 			FifaEnvironment.Language = new Language(language);
 			FifaEnvironment.Language.SetTournamentString(20, Language.ETournamentStringType.Full, "Premier Cup");
 			FifaEnvironment.Language.SetTournamentString(20, Language.ETournamentStringType.Abbr15, "PCup");
-			DbFile	db = new DbFile(new Table[] { t, s });
-			FifaEnvironment.FifaDb = db;
-			return db;
+			return new DbFile(new Table[] { t, s });
 		}
 		static void AssertStage(int value, LicensedStage stage) {
 			Assert.Equal(value + FI.tourn_licensed_stages_lt_drawtype, stage.drawtype);
