@@ -122,32 +122,32 @@ namespace FifaLibrary11 {
 		/// each value back to the same index it is read from here.
 		/// </summary>
 		public void Load(Record r) {
-			m_stage_num = r.GetAndCheckIntField(2);
-			m_drawtype = r.GetAndCheckIntField(8);
-			m_id = r.GetAndCheckIntField(3);
-			m_league1 = r.GetAndCheckIntField(10);
-			m_league2 = r.GetAndCheckIntField(4);
-			m_league3 = r.GetAndCheckIntField(1);
-			m_league4 = r.GetAndCheckIntField(5);
-			m_league5 = r.GetAndCheckIntField(7);
-			m_league6 = r.GetAndCheckIntField(9);
-			m_num_bye_teams = r.GetAndCheckIntField(11);
-			m_num_teams_in_stage = r.GetAndCheckIntField(6);
-			m_numlegs = r.GetAndCheckIntField(0);
+			m_stage_num = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_stage_num);
+			m_drawtype = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_drawtype);
+			m_id = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_id);
+			m_league1 = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_league1);
+			m_league2 = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_league2);
+			m_league3 = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_league3);
+			m_league4 = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_league4);
+			m_league5 = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_league5);
+			m_league6 = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_league6);
+			m_num_bye_teams = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_num_bye_teams);
+			m_num_teams_in_stage = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_num_teams_in_stage);
+			m_numlegs = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_numlegs);
 		}
 		public void Save(Record r) {
-			r.IntField[2] = m_stage_num;
-			r.IntField[8] = m_drawtype;
-			r.IntField[3] = m_id;
-			r.IntField[10] = m_league1;
-			r.IntField[4] = m_league2;
-			r.IntField[1] = m_league3;
-			r.IntField[5] = m_league4;
-			r.IntField[7] = m_league5;
-			r.IntField[9] = m_league6;
-			r.IntField[11] = m_num_bye_teams;
-			r.IntField[6] = m_num_teams_in_stage;
-			r.IntField[0] = m_numlegs;
+			r.IntField[FI.tourn_licensed_stages_lt_stage_num] = m_stage_num;
+			r.IntField[FI.tourn_licensed_stages_lt_drawtype] = m_drawtype;
+			r.IntField[FI.tourn_licensed_stages_lt_id] = m_id;
+			r.IntField[FI.tourn_licensed_stages_lt_league1] = m_league1;
+			r.IntField[FI.tourn_licensed_stages_lt_league2] = m_league2;
+			r.IntField[FI.tourn_licensed_stages_lt_league3] = m_league3;
+			r.IntField[FI.tourn_licensed_stages_lt_league4] = m_league4;
+			r.IntField[FI.tourn_licensed_stages_lt_league5] = m_league5;
+			r.IntField[FI.tourn_licensed_stages_lt_league6] = m_league6;
+			r.IntField[FI.tourn_licensed_stages_lt_num_bye_teams] = m_num_bye_teams;
+			r.IntField[FI.tourn_licensed_stages_lt_num_teams_in_stage] = m_num_teams_in_stage;
+			r.IntField[FI.tourn_licensed_stages_lt_numlegs] = m_numlegs;
 		}
 		/// <summary>
 		/// Resolves the stored league ids to objects. A null list leaves any earlier links

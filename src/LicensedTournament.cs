@@ -51,7 +51,7 @@ namespace FifaLibrary11
 		/// <summary>
 		/// The id comes from field 1 before Load runs, because Load returns early when the id is 0.
 		/// </summary>
-		public LicensedTournament(Record r) : base(r.IntField[1]) {
+		public LicensedTournament(Record r) : base(r.IntField[FI.tourn_licensed_lt_id]) {
 			Load(r);
 		}
 
@@ -79,18 +79,18 @@ namespace FifaLibrary11
 			if (Id == 0) {
 				return;
 			}
-			m_assetid = r.GetAndCheckIntField(11);
-			m_away_goal_rules = r.GetAndCheckIntField(2);
-			m_countryid = r.GetAndCheckIntField(7);
-			m_first_stage_is_KO = r.GetAndCheckIntField(12);
-			m_num_stages = r.GetAndCheckIntField(3);
-			m_num_teams_per_group = r.GetAndCheckIntField(9);
-			m_num_teams_to_advance = r.GetAndCheckIntField(0);
-			m_num_unique_teams = r.GetAndCheckIntField(5);
-			m_redcard_ban = r.GetAndCheckIntField(8);
-			m_starting_subs = r.GetAndCheckIntField(10);
-			m_tourn_type = r.GetAndCheckIntField(6);
-			m_yellow_card_rule = r.GetAndCheckIntField(4);
+			m_assetid = r.GetAndCheckIntField(FI.tourn_licensed_lt_assetid);
+			m_away_goal_rules = r.GetAndCheckIntField(FI.tourn_licensed_lt_away_goal_rules);
+			m_countryid = r.GetAndCheckIntField(FI.tourn_licensed_lt_country);
+			m_first_stage_is_KO = r.GetAndCheckIntField(FI.tourn_licensed_lt_first_stage_is_KO);
+			m_num_stages = r.GetAndCheckIntField(FI.tourn_licensed_lt_num_stages);
+			m_num_teams_per_group = r.GetAndCheckIntField(FI.tourn_licensed_lt_num_teams_per_group);
+			m_num_teams_to_advance = r.GetAndCheckIntField(FI.tourn_licensed_lt_num_teams_to_advance);
+			m_num_unique_teams = r.GetAndCheckIntField(FI.tourn_licensed_lt_num_unique_teams);
+			m_redcard_ban = r.GetAndCheckIntField(FI.tourn_licensed_lt_redcard_ban);
+			m_starting_subs = r.GetAndCheckIntField(FI.tourn_licensed_lt_starting_subs);
+			m_tourn_type = r.GetAndCheckIntField(FI.tourn_licensed_lt_tourn_type);
+			m_yellow_card_rule = r.GetAndCheckIntField(FI.tourn_licensed_lt_yellow_card_rule);
 			m_ShortName = FifaEnvironment.Language.GetTournamentString(m_assetid, Language.ETournamentStringType.Abbr15);
 			m_LongName = FifaEnvironment.Language.GetTournamentString(m_assetid, Language.ETournamentStringType.Full);
 		}
@@ -103,19 +103,19 @@ namespace FifaLibrary11
 			if (Id == 0) {
 				return index;
 			}
-			r.IntField[1] = Id;
-			r.IntField[11] = m_assetid;
-			r.IntField[2] = m_away_goal_rules;
-			r.IntField[7] = m_countryid;
-			r.IntField[12] = m_first_stage_is_KO;
-			r.IntField[3] = m_num_stages;
-			r.IntField[9] = m_num_teams_per_group;
-			r.IntField[0] = m_num_teams_to_advance;
-			r.IntField[5] = m_num_unique_teams;
-			r.IntField[8] = m_redcard_ban;
-			r.IntField[10] = m_starting_subs;
-			r.IntField[6] = m_tourn_type;
-			r.IntField[4] = m_yellow_card_rule;
+			r.IntField[FI.tourn_licensed_lt_id] = Id;
+			r.IntField[FI.tourn_licensed_lt_assetid] = m_assetid;
+			r.IntField[FI.tourn_licensed_lt_away_goal_rules] = m_away_goal_rules;
+			r.IntField[FI.tourn_licensed_lt_country] = m_countryid;
+			r.IntField[FI.tourn_licensed_lt_first_stage_is_KO] = m_first_stage_is_KO;
+			r.IntField[FI.tourn_licensed_lt_num_stages] = m_num_stages;
+			r.IntField[FI.tourn_licensed_lt_num_teams_per_group] = m_num_teams_per_group;
+			r.IntField[FI.tourn_licensed_lt_num_teams_to_advance] = m_num_teams_to_advance;
+			r.IntField[FI.tourn_licensed_lt_num_unique_teams] = m_num_unique_teams;
+			r.IntField[FI.tourn_licensed_lt_redcard_ban] = m_redcard_ban;
+			r.IntField[FI.tourn_licensed_lt_starting_subs] = m_starting_subs;
+			r.IntField[FI.tourn_licensed_lt_tourn_type] = m_tourn_type;
+			r.IntField[FI.tourn_licensed_lt_yellow_card_rule] = m_yellow_card_rule;
 			// Only the first num_stages slots are written, so stages beyond that count are dropped
 			// on save.
 			for (int i = 0; i < m_num_stages; ++i) {
@@ -135,7 +135,7 @@ namespace FifaLibrary11
 		/// later row with the same number replaces the earlier one.
 		/// </summary>
 		public void FillFromLicensedStage(Record r) {
-			int	number = r.GetAndCheckIntField(2);
+			int	number = r.GetAndCheckIntField(FI.tourn_licensed_stages_lt_stage_num);
 			if (number <= 0) {
 				number = 0;
 			}	else {

@@ -18,7 +18,7 @@ namespace FifaLibrary11
 			// main licensed tournament table
 			t = fifaDbFile.Table[TI.tourn_licensed];
 			int	minId = 1,
-				maxId = t.TableDescriptor.MaxValues[1];
+				maxId = t.TableDescriptor.MaxValues[FI.tourn_licensed_lt_id];
 			Load(t, minId, maxId);
 			// licensed stages
 			t = fifaDbFile.Table[TI.tourn_licensed_stages];
@@ -41,7 +41,7 @@ namespace FifaLibrary11
 		public void	FillFromLicensedStage(Table t) {
 			for (int i=0;i<t.NRecords;++i) {
 				Record	r = t.Records[i];
-				int	id = r.IntField[3];
+				int	id = r.IntField[FI.tourn_licensed_stages_lt_id];
 				LicensedTournament	tour = (LicensedTournament)SearchId(id);
 				if (tour != null) {
 					tour.FillFromLicensedStage(r);
